@@ -1,0 +1,30 @@
+using com.obdevan.hsm.software.external;
+using java.util;
+
+namespace com.obdevan.api
+{
+	public class SM2GENKey
+	{
+		private const string PUBLIC_KEY = "publicKey.pub";
+
+		private const string PRIVATE_KEY = "privateKey.pri";
+
+		public SM2GENKey() {}
+
+		public static void main(string[] args)
+		{
+			try
+			{
+				HashMap hashMap = ClearKeyFunction.generateSM2KeyPair();
+				string privateKey = (string)hashMap.get("privateKey");
+				string publicKey = (string)hashMap.get("publicKey");
+				AESKeyGen.saveKey(PUBLIC_KEY, publicKey);
+				AESKeyGen.saveKey(PRIVATE_KEY, privateKey);
+			}
+			catch (java.lang.Exception ex)
+			{
+				ex.printStackTrace();
+			}
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using com.obdevan.api.utils;
+using IKVM.Attributes;
+using java.io;
+using java.util;
+
+namespace com.obdevan.api
+{
+	public class TestSign
+	{
+		[Throws(new string[] { "java.io.IOException" })]
+		public static string readFromFile()
+		{
+			BufferedReader bufferedReader = new BufferedReader(new InputStreamReader(new FileInputStream("D://caa.txt"), "GBK"));
+			string text = "";
+			string line = null;
+			try
+			{
+				while ((line = bufferedReader.readLine()) != null)
+				{
+					text = new java.lang.StringBuilder().append(text).append(line).toString();
+				}
+			}
+			catch (FileNotFoundException ex)
+			{
+				ex.printStackTrace();
+			}
+			catch (IOException ex)
+			{
+				ex.printStackTrace();
+			}
+			finally
+			{
+				bufferedReader.close();
+			}
+			return java.lang.String.instancehelper_trim(text);
+		}
+
+		public TestSign() {}
+
+		[Throws(new string[]
+		{
+			"com.obdevan.api.ObdevanApiException",
+			"java.io.IOException"
+		})]
+		public static void main(string[] args)
+		{
+			string host = null;
+			if (args.Length == 1)
+			{
+				host = args[0];
+			}
+			string url = new java.lang.StringBuilder().append("http://").append(host).append(":8081/opensign").toString();
+			string data = readFromFile();
+			HashMap hashMap = new HashMap();
+			hashMap.put("data", data);
+			hashMap.put("signType", "RSA");
+			hashMap.put("charset", "GBK");
+			HashMap hashMap2 = new HashMap();
+			hashMap2.put("Content-Type", "application/text;charset=GBK");
+			string response = "";
+			response = WebUtils.doPost(url, hashMap, hashMap2, "GBK");
+			global::java.lang.System.@out.println(response);
+		}
+	}
+}
