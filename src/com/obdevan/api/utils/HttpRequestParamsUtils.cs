@@ -124,7 +124,7 @@ namespace com.obdevan.api.utils
 			string text = ((HttpServletRequest)req).getContextPath();
 			string text2 = ((HttpServletRequest)req).getServletPath();
 			text = ((text == null) ? "" : text);
-			text = (java.lang.String.instancehelper_endsWith(text, "/") ? java.lang.String.instancehelper_substring(text, 0, java.lang.String.instancehelper_length(text)) : text);
+			text = (java.lang.String.instancehelper_endsWith(text, "/") ? java.lang.String.instancehelper_substring(text, 0, java.lang.String.instancehelper_length(text) - 1) : text);
 			return text + text2;
 		}
 

@@ -99,28 +99,28 @@ namespace com.obdevan.apip.config
 			// Each typed getter reads the shared SdkConfig instance at call time, so it sees the
 			// current configuration and does no caching here. Per the Throws attribute, a
 			// ConfigException can reach the caller.
-			return global::com.obdevan.apip.SdkConfig.getInstance().getIntegerProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getIntegerProperty(_string);
 		}
         [global::IKVM.Attributes.LineNumberTable(62)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
         public long getLong()
 		{
 			// Same lookup as getInteger, read as a long for values that may pass the int range.
-			return global::com.obdevan.apip.SdkConfig.getInstance().getLongProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getLongProperty(_string);
 		}
         [global::IKVM.Attributes.LineNumberTable(66)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
         public string getString()
 		{
 			// Same key lookup, returning the raw string value.
-			return global::com.obdevan.apip.SdkConfig.getInstance().getStringProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getStringProperty(_string);
 		}
         [global::IKVM.Attributes.LineNumberTable(70)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
         public bool getBoolean()
 		{
 			// Same key lookup, parsed as a boolean.
-			return global::com.obdevan.apip.SdkConfig.getInstance().getBooleanProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getBooleanProperty(_string);
 		}
 
         [global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -76,7 +76,7 @@ namespace com.obdevan.apip.config
 			// 60000 ms means a signed request may be at most one minute away from the gateway
 			// clock.
 			this.sysAuthMaxTimeStep = 60000L;
-			this.algo = global::com.obdevan.apip.token.SignatureAlgo.baj;
+			this.algo = global::com.obdevan.apip.token.SignatureAlgo.RSA2048;
 			this.version = "v2_20170905";
 			// appAuthCode starts as the literal "default" rather than null, so readers never see
 			// it unset.

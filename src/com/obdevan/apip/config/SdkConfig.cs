@@ -182,12 +182,12 @@ namespace com.obdevan.apip.config
 		{
 			// Each named entry is turned into an absolute path under the config folder and written
 			// back under that entry's key, replacing the relative value.
-			string @string = global::com.obdevan.apip.config.ConfigPramName.axe.getString();
+			string @string = global::com.obdevan.apip.config.ConfigPramName.USER_PRIKEY_LOC.getString();
 			string text = global::java.lang.String.instancehelper_concat(SdkUtil.getSdkConfigFolderPath(), @string);
-			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.axe.asString(), text);
-			string string2 = global::com.obdevan.apip.config.ConfigPramName.axf.getString();
+			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.USER_PRIKEY_LOC.asString(), text);
+			string string2 = global::com.obdevan.apip.config.ConfigPramName.SYS_PUBKEY_LOC.getString();
 			string text2 = global::java.lang.String.instancehelper_concat(SdkUtil.getSdkConfigFolderPath(), string2);
-			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.axf.asString(), text2);
+			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.SYS_PUBKEY_LOC.asString(), text2);
 		}
 		
 		[LineNumberTable(new byte[] { 159, 123, 98, 113 })]

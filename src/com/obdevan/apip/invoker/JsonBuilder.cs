@@ -1,5 +1,5 @@
 using System;
-using com.obdevan.api.@internal.util.@internal.util.fastjson;
+using com.obdevan.api.@internal.util.fastjson;
 
 namespace com.obdevan.apip.invoker
 {
