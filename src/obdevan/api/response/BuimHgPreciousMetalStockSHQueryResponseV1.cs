@@ -173,12 +173,12 @@ namespace obdevan.api.response {
             /// java.util.List, so nothing stops a caller from adding objects of another type.
             /// </summary>
             [JSONField(name="list1")]
-            [Signature("Ljava/util/List<Licbc/api/response/BuimHgPreciousMetalStockSHQueryResponseV1$Output" +
+            [Signature("Ljava/util/List<Lobdevan/api/response/BuimHgPreciousMetalStockSHQueryResponseV1$Output" +
                     "$OutputListBean5283RES1;>;")]
             private java.util.List list1;
             
             [JSONField(name="list2")]
-            [Signature("Ljava/util/List<Licbc/api/response/BuimHgPreciousMetalStockSHQueryResponseV1$Output" +
+            [Signature("Ljava/util/List<Lobdevan/api/response/BuimHgPreciousMetalStockSHQueryResponseV1$Output" +
                     "$OutputListBean5283RES2;>;")]
             private java.util.List list2;
             

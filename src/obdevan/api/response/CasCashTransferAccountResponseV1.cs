@@ -152,7 +152,7 @@ namespace obdevan.api.response
       /// rather than plain maps, so keep it in step with the nested class name.
       /// </summary>
       [com.obdevan.api.@internal.util.fastjson.annotation.JSONFieldAttribute(name = "list")]
-      [global::IKVM.Attributes.Signature("Ljava/util/List<Licbc/api/response/CasCashTransferAccountResponseV1$Output$OutputListBean;>;")]
+      [global::IKVM.Attributes.Signature("Ljava/util/List<Lobdevan/api/response/CasCashTransferAccountResponseV1$Output$OutputListBean;>;")]
       private global::java.util.List list;
 
       [global::IKVM.Attributes.LineNumberTable(69)]

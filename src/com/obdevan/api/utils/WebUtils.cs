@@ -1,3 +1,11 @@
+using com.obdevan.api.@internal.apache.http;
+using com.obdevan.api.@internal.apache.http.client.entity;
+using com.obdevan.api.@internal.apache.http.client.methods;
+using com.obdevan.api.@internal.apache.http.message;
+using com.obdevan.api.@internal.apache.http.util;
+using com.obdevan.api.@internal.util;
+using java.util;
+
 namespace com.obdevan.api.utils
 {
 	/// <summary>
@@ -5,24 +13,126 @@ namespace com.obdevan.api.utils
 	/// </summary>
 	public class WebUtils : java.lang.Object
 	{
-		public static string buildGetUrl(string strUrl, java.util.Map @params, string charset)
+		/// <summary>
+		/// The URL with the params appended to its query string, each value URL-encoded in charset;
+		/// null values are left out.
+		/// </summary>
+		public static string buildGetUrl(string strUrl, Map @params, string charset)
 		{
-			throw new java.lang.UnsupportedOperationException("buildGetUrl lands with the API-client issue");
+			java.lang.StringBuilder sb = new java.lang.StringBuilder().append(strUrl);
+			string separator = (strUrl.IndexOf('?') < 0) ? "?" : "&";
+			Iterator iterator = @params.entrySet().iterator();
+			while (iterator.hasNext())
+			{
+				Map.Entry entry = (Map.Entry)iterator.next();
+				if (entry.getValue() == null)
+				{
+					continue;
+				}
+				sb.append(separator).append((string)entry.getKey()).append("=").append(java.net.URLEncoder.encode((string)entry.getValue(), charset));
+				separator = "&";
+			}
+			return sb.toString();
 		}
 
-		public static string buildForm(string baseUrl, java.util.Map @params)
+		/// <summary>
+		/// An HTML form that posts the params as hidden fields to baseUrl and submits itself on load.
+		/// </summary>
+		public static string buildForm(string baseUrl, Map @params)
 		{
-			throw new java.lang.UnsupportedOperationException("buildForm lands with the API-client issue");
+			java.lang.StringBuilder sb = new java.lang.StringBuilder();
+			sb.append("<form name=\"auto_submit_form\" method=\"post\" action=\"").append(escapeHtml(baseUrl)).append("\">\n");
+			Iterator iterator = @params.entrySet().iterator();
+			while (iterator.hasNext())
+			{
+				Map.Entry entry = (Map.Entry)iterator.next();
+				if (entry.getValue() == null)
+				{
+					continue;
+				}
+				sb.append("<input type=\"hidden\" name=\"").append(escapeHtml((string)entry.getKey())).append("\" value=\"").append(escapeHtml((string)entry.getValue())).append("\">\n");
+			}
+			sb.append("<input type=\"submit\" value=\"submit\" style=\"display:none\">\n");
+			sb.append("</form>\n");
+			sb.append("<script>document.forms['auto_submit_form'].submit();</script>");
+			return sb.toString();
 		}
 
-		public static string buildOrderedSignStr(string path, java.util.Map @params)
+		/// <summary>
+		/// path + "?" + key=value pairs sorted by key (ordinal, as Java compares strings) joined with
+		/// '&amp;'; null and empty values are left out. Both the client and the gateway sign this.
+		/// </summary>
+		public static string buildOrderedSignStr(string path, Map @params)
 		{
-			throw new java.lang.UnsupportedOperationException("buildOrderedSignStr lands with the API-client issue");
+			System.Collections.Generic.List<string> keys = new System.Collections.Generic.List<string>();
+			Iterator iterator = @params.keySet().iterator();
+			while (iterator.hasNext())
+			{
+				keys.Add((string)iterator.next());
+			}
+			keys.Sort(System.StringComparer.Ordinal);
+			java.lang.StringBuilder sb = new java.lang.StringBuilder().append(path).append("?");
+			bool first = true;
+			foreach (string key in keys)
+			{
+				string value = (string)@params.get(key);
+				if (StringUtils.isEmpty(value))
+				{
+					continue;
+				}
+				if (!first)
+				{
+					sb.append("&");
+				}
+				sb.append(key).append("=").append(value);
+				first = false;
+			}
+			return sb.toString();
 		}
 
-		public static string doPost(string url, java.util.Map @params, java.util.Map headers, string charset)
+		/// <summary>
+		/// Posts the params as an application/x-www-form-urlencoded form in charset through the
+		/// shared sync client, with the headers set on the request (a Content-Type among them wins),
+		/// and returns the reply's body, decoded in the reply's charset, else in charset. A non-2xx
+		/// reply still returns its body.
+		/// </summary>
+		public static string doPost(string url, Map @params, Map headers, string charset)
 		{
-			throw new java.lang.UnsupportedOperationException("doPost lands with the API-client issue");
+			HttpPost httpPost = new HttpPost(url);
+			List pairs = new ArrayList();
+			if (@params != null)
+			{
+				Iterator iterator = @params.entrySet().iterator();
+				while (iterator.hasNext())
+				{
+					Map.Entry entry = (Map.Entry)iterator.next();
+					pairs.add(new BasicNameValuePair((string)entry.getKey(), (string)entry.getValue()));
+				}
+			}
+			httpPost.setEntity(new UrlEncodedFormEntity(pairs, charset));
+			if (headers != null)
+			{
+				Iterator iterator2 = headers.entrySet().iterator();
+				while (iterator2.hasNext())
+				{
+					Map.Entry entry2 = (Map.Entry)iterator2.next();
+					httpPost.setHeader((string)entry2.getKey(), (string)entry2.getValue());
+				}
+			}
+			HttpResponse response = HttpClientUtils.getSyncHttpClient().execute(httpPost);
+			try
+			{
+				return EntityUtils.toString(response.getEntity(), charset);
+			}
+			finally
+			{
+				(response as CloseableHttpResponse)?.close();
+			}
+		}
+
+		private static string escapeHtml(string text)
+		{
+			return text.Replace("&", "&amp;").Replace("\"", "&quot;").Replace("'", "&#39;").Replace("<", "&lt;").Replace(">", "&gt;");
 		}
 	}
 }
