@@ -1,5 +1,6 @@
-// Stand-in for Apache commons-logging: info, warn and error go to standard error with the logger's
-// name, as the JDK's default console handler shows them; debug is off.
+// Stand-ins for small outside pieces: Apache commons-logging (info, warn and error go to standard
+// error with the logger's name, as the JDK's console handler shows them; debug is off), the servlet
+// API's HttpServletRequest, and the shaded commons-codec Base64.
 namespace org.apache.commons.logging
 {
     public interface Log
