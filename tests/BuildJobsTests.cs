@@ -42,6 +42,9 @@ namespace Tests
 
             var e = Assert.Throws<InvokerException>(() => JsonBuilder.create().add("a", "x").add("a.b", "y"));
             Assert.Equal("a.b conflict! ", e.getMessage());
+            // Nested levels refuse null values; the top level takes them.
+            Assert.Throws<java.lang.NullPointerException>(() => JsonBuilder.create().add("a.b", null));
+            Assert.Equal("{\"x\":{\"y\":\"1\"}}", JsonBuilder.create().add("a", null).add("x.y", "1").build());
         }
 
         [Fact]

@@ -112,6 +112,20 @@ namespace Tests
         }
 
         [Fact]
+        public void GetReturnCodeReadsIntegersAndNumericTextAndRefusesTheRest()
+        {
+            var reply = new HashMap();
+            reply.put("return_code", "40001");
+            Assert.Equal(40001, Invokers.getReturnCode(reply));
+            reply.put("return_code", "ok");
+            Assert.Throws<java.lang.NumberFormatException>(() => Invokers.getReturnCode(reply));
+            reply.put("return_code", 1.5);
+            Assert.Throws<InvokerException>(() => Invokers.getReturnCode(reply));
+            Assert.Throws<InvokerException>(() => Invokers.getReturnCode(new HashMap()));
+            Assert.Throws<InvokerException>(() => Invokers.getReturnMsg(new HashMap()));
+        }
+
+        [Fact]
         public void InvokersShutdownClosesTheContextsClient()
         {
             // Invokers holds the process's one context; a context of this test's own stands in for
