@@ -251,7 +251,7 @@ namespace com.obdevan.api.@internal.apache.http.client.methods
     public abstract class HttpRequestBase : java.lang.Object, HttpUriRequest
     {
         private readonly string uri;
-        internal readonly LinkedHashMapOfHeaders headers = new LinkedHashMapOfHeaders();
+        internal readonly System.Collections.Generic.Dictionary<string, string> headers = new System.Collections.Generic.Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
 
         protected HttpRequestBase(string uri) { this.uri = uri; }
 
@@ -261,16 +261,11 @@ namespace com.obdevan.api.@internal.apache.http.client.methods
         public void addHeader(string name, string value) => headers[name] = value;
     }
 
-    internal sealed class LinkedHashMapOfHeaders : System.Collections.Generic.Dictionary<string, string>
-    {
-        internal LinkedHashMapOfHeaders() : base(System.StringComparer.OrdinalIgnoreCase) { }
-    }
-
     public abstract class HttpEntityEnclosingRequestBase : HttpRequestBase
     {
         protected HttpEntityEnclosingRequestBase(string uri) : base(uri) { }
 
-        public HttpEntity entity { get; private set; }
+        private HttpEntity entity;
 
         public void setEntity(HttpEntity entity) => this.entity = entity;
 
