@@ -128,32 +128,29 @@ namespace java.security
             return new KeyFactory();
         }
 
-        public PrivateKey generatePrivate(spec.KeySpec keySpec)
-        {
-            var rsa = global::System.Security.Cryptography.RSA.Create();
-            try
-            {
-                rsa.ImportPkcs8PrivateKey(((spec.PKCS8EncodedKeySpec)keySpec).getEncoded(), out _);
-            }
-            catch (CryptographicException e)
-            {
-                throw new spec.InvalidKeySpecException(e.Message, e);
-            }
-            return new RsaKey(rsa, true);
-        }
+        public PrivateKey generatePrivate(spec.KeySpec keySpec) => import((spec.PKCS8EncodedKeySpec)keySpec, true);
 
-        public PublicKey generatePublic(spec.KeySpec keySpec)
+        public PublicKey generatePublic(spec.KeySpec keySpec) => import((spec.X509EncodedKeySpec)keySpec, false);
+
+        private static RsaKey import(spec.EncodedKeySpec keySpec, bool isPrivate)
         {
             var rsa = global::System.Security.Cryptography.RSA.Create();
             try
             {
-                rsa.ImportSubjectPublicKeyInfo(((spec.X509EncodedKeySpec)keySpec).getEncoded(), out _);
+                if (isPrivate)
+                {
+                    rsa.ImportPkcs8PrivateKey(keySpec.getEncoded(), out _);
+                }
+                else
+                {
+                    rsa.ImportSubjectPublicKeyInfo(keySpec.getEncoded(), out _);
+                }
             }
             catch (CryptographicException e)
             {
                 throw new spec.InvalidKeySpecException(e.Message, e);
             }
-            return new RsaKey(rsa, false);
+            return new RsaKey(rsa, isPrivate);
         }
     }
 
