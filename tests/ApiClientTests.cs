@@ -195,6 +195,13 @@ namespace Tests
             var async = HttpClientUtils.getAsyncHttpClient();
             Assert.True(async.isRunning());
             Assert.Same(async, HttpClientUtils.getAsyncHttpClient());
+            var slow = new TcpListener(IPAddress.Loopback, 0);
+            slow.Start();
+            Task<string> slowLine = Task.Run(() => AnswerOnce(slow, 3500));
+            var slowResponse = await async.execute(new com.obdevan.api.@internal.apache.http.client.methods.HttpGet("http://127.0.0.1:" + ((IPEndPoint)slow.LocalEndpoint).Port + "/slow"));
+            Assert.Equal(200, slowResponse.getStatusLine().getStatusCode());
+            Assert.StartsWith("GET /slow ", await slowLine);
+            slow.Stop();
 
             var proxy = new TcpListener(IPAddress.Loopback, 0);
             proxy.Start();
@@ -218,8 +225,8 @@ namespace Tests
             }
         }
 
-        /// <summary>Reads one HTTP request off the listener, answers "via proxy" and returns its request line.</summary>
-        private static string AnswerOnce(TcpListener listener)
+        /// <summary>Reads one HTTP request off the listener, answers "via proxy" after the delay and returns its request line.</summary>
+        private static string AnswerOnce(TcpListener listener, int delayMillis = 0)
         {
             using TcpClient connection = listener.AcceptTcpClient();
             NetworkStream stream = connection.GetStream();
@@ -234,6 +241,7 @@ namespace Tests
                 }
             }
             reader.ReadBlock(new char[length], 0, length);
+            System.Threading.Thread.Sleep(delayMillis);
             byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: text/plain; charset=UTF-8\r\nContent-Length: 9\r\nConnection: close\r\n\r\nvia proxy");
             stream.Write(reply, 0, reply.Length);
             return first;

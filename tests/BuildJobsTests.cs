@@ -11,10 +11,10 @@ namespace Tests
 {
     public class BuildJobsTests
     {
-        private static int KeyBits(string publicKeyFile)
+        private static int KeyBits(string publicKeyBase64)
         {
             using var rsa = System.Security.Cryptography.RSA.Create();
-            rsa.ImportSubjectPublicKeyInfo(Convert.FromBase64String(File.ReadAllText(publicKeyFile)), out _);
+            rsa.ImportSubjectPublicKeyInfo(Convert.FromBase64String(publicKeyBase64), out _);
             return rsa.KeySize;
         }
 
@@ -24,10 +24,10 @@ namespace Tests
             using var ws = new Workspace();
             Assert.Equal(0, ws.Run("com.obdevan.api.KeyGen"));
             Assert.Single(File.ReadAllLines(ws.Path_("yourname.pri")));
-            Assert.Equal(2048, KeyBits(ws.Path_("yourname.pub")));
+            Assert.Equal(2048, KeyBits(File.ReadAllText(ws.Path_("yourname.pub"))));
 
             Assert.Equal(0, ws.Run("com.obdevan.api.KeyGen", "1024"));
-            Assert.Equal(1024, KeyBits(ws.Path_("yourname.pub")));
+            Assert.Equal(1024, KeyBits(File.ReadAllText(ws.Path_("yourname.pub"))));
 
             Assert.Equal(1, ws.Run("com.obdevan.api.KeyGen", "abc"));
             Assert.Contains("failed to generate key.", ws.Errors);
@@ -68,6 +68,17 @@ namespace Tests
             Assert.DoesNotContain("| chantype |", sections[1]);
 
             Assert.Throws<java.lang.ClassNotFoundException>(() => MD.genRequestFields("obdevan.api.request.NoSuchRequest"));
+
+            string rows = MD.genSectionsofFields(new java.lang.StringBuffer(), IKVM.Runtime.ClassLiteral<ContentWithConstant>.Value).toString();
+            Assert.EndsWith("| amount | str | | | | |", rows);
+        }
+
+        private class ContentWithConstant
+        {
+            public const string Version = "V1";
+
+            [com.obdevan.api.@internal.util.fastjson.annotation.JSONField(name = "amount")]
+            public string amount;
         }
 
         [Fact]
@@ -79,6 +90,7 @@ namespace Tests
             byte[] pri = RSA.loadPrivateKeyFromStream(new java.io.FileInputStream("k.pri"));
             byte[] pub = RSA.loadPublicKeyFromStream(new java.io.FileInputStream("k.pub"));
             Assert.Equal(Convert.ToBase64String(pub), RSA.loadPublicKeyFromStream("k.pub"));
+            Assert.Equal(2048, KeyBits(RSA.loadPublicKeyFromStream("k.pub")));
 
             RSA.generateRsa(new java.io.FileOutputStream("o.pri"), new java.io.FileOutputStream("o.pub"));
             byte[] otherPub = RSA.loadPublicKeyFromStream(new java.io.FileInputStream("o.pub"));

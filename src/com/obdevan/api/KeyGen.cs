@@ -34,9 +34,9 @@ namespace com.obdevan.api
 					RSA.genRsaWithoutNewline(2048, privateKeyOut, publicKeyOut);
 				}
 			}
-			catch (java.lang.Exception)
+			catch (java.lang.Exception ex)
 			{
-				throw new java.lang.Exception(WARNNING);
+				throw new java.lang.Exception(WARNNING, ex);
 			}
 			finally
 			{

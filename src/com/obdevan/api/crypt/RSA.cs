@@ -257,7 +257,7 @@ namespace com.obdevan.api.crypt
         /// 生成rsa密钥对
         /// </summary>
         /// <param name="keysize">
-        /// 建议密钥长度1024 初始秘钥长度，必须是64的倍数，在512到65536位之间。
+        /// 建议密钥长度2048 初始秘钥长度，必须是64的倍数，在512到65536位之间。
         /// </param>
         [LineNumberTable(new byte[] {159, 131, 130, 108, 127, 2})]
         [Throws(new string[] {
@@ -288,23 +288,23 @@ namespace com.obdevan.api.crypt
         [LineNumberTable(new byte[] {159, 122, 98, 112})]
         public static void generateRsa(OutputStream priKeyOutputStream, OutputStream pubKeyOutputStream, string password)
         {
-            // Uses the default 1024-bit pair. The private stream is written and closed before the
+            // Uses the default 2048-bit pair. The private stream is written and closed before the
             // public one.
             saveKeys(priKeyOutputStream, pubKeyOutputStream, RSA.generateKeyPair(), (string)password);
         }
 
         /// <summary>
         /// 生成rsa密钥对
-        /// 密钥长度1024
+        /// 密钥长度2048
         /// </summary>
         [Throws(new string[] {
         "java.lang.Exception"})]
         [LineNumberTable(42)]
         public static KeyPair generateKeyPair()
         {
-            // 1024 is also the size that getTitle writes into every header; getTitle does not look
+            // 2048 is also the size that getTitle writes into every header; getTitle does not look
             // at the key.
-            return RSA.generateKeyPair(1024);
+            return RSA.generateKeyPair(2048);
         }
 
         /// <summary>
@@ -605,15 +605,15 @@ namespace com.obdevan.api.crypt
         [LineNumberTable(new byte[] {159, 68, 98, 103, 109, 109, 109, 109, 109})]
         protected internal static string getTitle()
         {
-            // Example on Linux: "key generate algorithm: RSA\nkey size: 1024". On reading, only
-            // the first line's prefix is checked. The size line is written as 1024 whatever the
+            // Example on Linux: "key generate algorithm: RSA\nkey size: 2048". On reading, only
+            // the first line's prefix is checked. The size line is written as 2048 whatever the
             // key's actual size.
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.append(GENERATR_ALG);
             stringBuilder.append("RSA");
             stringBuilder.append(RSA.NEW_LINE_STR);
             stringBuilder.append("key size: ");
-            stringBuilder.append(1024);
+            stringBuilder.append(2048);
             return ((Object)stringBuilder).ToString();
         }
 

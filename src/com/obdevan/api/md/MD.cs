@@ -94,10 +94,14 @@ namespace com.obdevan.api.md
 
             foreach (java.lang.reflect.Field requestFieldType in requestFieldTypes)
             {
-                // Every declared field must carry JSONField. Its name, not the field name, becomes
-                // the row label.
-                requestFields.append(genOneLineofField(
-                    ((JSONField)requestFieldType.getAnnotation(ClassLiteral<JSONField>.Value)).name(), requestFieldType.getType()));
+                // A field without JSONField, such as a constant, is not part of the content and
+                // gets neither a row nor a section. Otherwise the JSONField name becomes the label.
+                JSONField jsonField = (JSONField)requestFieldType.getAnnotation(ClassLiteral<JSONField>.Value);
+                if (jsonField == null)
+                {
+                    continue;
+                }
+                requestFields.append(genOneLineofField(jsonField.name(), requestFieldType.getType()));
                 // Only nested member classes get their own section. Other object types get neither
                 // a row nor a section.
                 if (requestFieldType.getType().isMemberClass())

@@ -33,7 +33,7 @@ namespace com.obdevan.api.utils
         private static Log logger = LogFactory.getLog(ClassLiteral<HttpClientUtils>.Value);
         private static CloseableHttpClient syncHttpClient = null;
 
-        private static CloseableHttpAsyncClient asyncHttpClient = null;
+        private static volatile CloseableHttpAsyncClient asyncHttpClient = null;
 
         /// <summary>
         /// Read only by the synchronous client builder. Setting it after that client exists has no
@@ -180,19 +180,20 @@ namespace com.obdevan.api.utils
             HttpClientUtils.logger.info(new StringBuilder().append("[connection-timeout]=8000 [socket-timeout]=30000 [max-per-route]=").append(HttpClientUtils.MAX_HTTP_CONNETIONS).append(" [max-total]=").append(HttpClientUtils.MAX_HTTP_CONNETIONS).append(" config async http client.").toString());
             try
             {
-                // The values passed here set the timeouts of this client. The logged line above is
-                // fixed text and does not read them.
-                RequestConfig requestConfig = RequestConfig.custom().setSocketTimeout(3000).setConnectTimeout(30000).build();
+                // Connect timeout of 8 s and socket read timeout of 30 s, matching the logged
+                // values.
+                RequestConfig requestConfig = RequestConfig.custom().setConnectTimeout(8000).setSocketTimeout(30000).build();
                 // Creating the reactor can throw IOReactorException, which is reported separately
                 // from other build failures.
                 DefaultConnectingIOReactor ioReactorConfig = new DefaultConnectingIOReactor();
                 PoolingNHttpClientConnectionManager poolingNHttpClientConnectionManager = new PoolingNHttpClientConnectionManager(ioReactorConfig);
                 poolingNHttpClientConnectionManager.setDefaultMaxPerRoute(HttpClientUtils.MAX_HTTP_CONNETIONS);
                 poolingNHttpClientConnectionManager.setMaxTotal(HttpClientUtils.MAX_HTTP_CONNETIONS);
-                HttpClientUtils.asyncHttpClient = HttpAsyncClients.custom().setConnectionManager(poolingNHttpClientConnectionManager).setDefaultRequestConfig(requestConfig).build();
+                CloseableHttpAsyncClient client = HttpAsyncClients.custom().setConnectionManager(poolingNHttpClientConnectionManager).setDefaultRequestConfig(requestConfig).build();
                 // A non-blocking client cannot execute requests until it is started, so it is
                 // started before it is published to callers.
-                HttpClientUtils.asyncHttpClient.start();
+                client.start();
+                HttpClientUtils.asyncHttpClient = client;
             }
             catch (IOReactorException ioReactorException)
             {
