@@ -64,9 +64,8 @@ namespace com.obdevan.api.utils
         {
             // Fast path that skips the lock once the client exists. Callers reaching it
             // concurrently may both enter the slow path, which the second null check handles.
-            bool initialized = asyncHttpClient != null;
             CloseableHttpAsyncClient result;
-            if (initialized)
+            if (asyncHttpClient != null)
             {
                 result = asyncHttpClient;
             }
@@ -99,9 +98,8 @@ namespace com.obdevan.api.utils
         {
             // Same lazy, locked, build-once pattern as the asynchronous getter, applied to the
             // blocking client.
-            bool initialized = syncHttpClient != null;
             CloseableHttpClient result;
-            if (initialized)
+            if (syncHttpClient != null)
             {
                 result = syncHttpClient;
             }
@@ -134,8 +132,7 @@ namespace com.obdevan.api.utils
         {
             // Builds a plain-HTTP proxy host. It replaces any proxy set earlier, because only the
             // last call before the first synchronous client is built counts.
-            HttpHost httpHost = new HttpHost(proxyIp, proxyPort, "http");
-            HttpClientUtils.proxyHost = httpHost;
+            HttpClientUtils.proxyHost = new HttpHost(proxyIp, proxyPort, "http");
         }
 
         [LineNumberTable(new byte[]
@@ -145,8 +142,7 @@ namespace com.obdevan.api.utils
         public static void setHttpsProxy(string proxyIp, int proxyPort)
         {
             // Same as the plain-HTTP overload, but the proxy is reached with the https scheme.
-            HttpHost httpHost = new HttpHost(proxyIp, proxyPort, "https");
-            HttpClientUtils.proxyHost = httpHost;
+            HttpClientUtils.proxyHost = new HttpHost(proxyIp, proxyPort, "https");
         }
 
         [LineNumberTable(new byte[]
@@ -185,8 +181,8 @@ namespace com.obdevan.api.utils
                 RequestConfig requestConfig = RequestConfig.custom().setConnectTimeout(8000).setSocketTimeout(30000).build();
                 // Creating the reactor can throw IOReactorException, which is reported separately
                 // from other build failures.
-                DefaultConnectingIOReactor ioReactorConfig = new DefaultConnectingIOReactor();
-                PoolingNHttpClientConnectionManager poolingNHttpClientConnectionManager = new PoolingNHttpClientConnectionManager(ioReactorConfig);
+                DefaultConnectingIOReactor ioReactor = new DefaultConnectingIOReactor();
+                PoolingNHttpClientConnectionManager poolingNHttpClientConnectionManager = new PoolingNHttpClientConnectionManager(ioReactor);
                 poolingNHttpClientConnectionManager.setDefaultMaxPerRoute(HttpClientUtils.MAX_HTTP_CONNETIONS);
                 poolingNHttpClientConnectionManager.setMaxTotal(HttpClientUtils.MAX_HTTP_CONNETIONS);
                 CloseableHttpAsyncClient client = HttpAsyncClients.custom().setConnectionManager(poolingNHttpClientConnectionManager).setDefaultRequestConfig(requestConfig).build();
@@ -237,8 +233,7 @@ namespace com.obdevan.api.utils
             RequestConfig requestConfig;
             try
             {
-                bool noProxy = HttpClientUtils.proxyHost == null;
-                if (noProxy)
+                if (HttpClientUtils.proxyHost == null)
                 {
                     // Connect timeout of 8 s and socket read timeout of 30 s, matching the logged
                     // values.
@@ -311,7 +306,7 @@ namespace com.obdevan.api.utils
             {
                 // Reads the field through the accessor at shutdown time, so it closes whichever
                 // client is current then.
-                com.obdevan.api.@internal.apache.http.client.utils.HttpClientUtils.closeQuietly((HttpClient)HttpClientUtils.accessSyncHttpClient());
+                com.obdevan.api.@internal.apache.http.client.utils.HttpClientUtils.closeQuietly(HttpClientUtils.accessSyncHttpClient());
             }
 
             [LineNumberTable(76)]

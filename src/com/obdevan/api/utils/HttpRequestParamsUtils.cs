@@ -24,12 +24,12 @@ namespace com.obdevan.api.utils
 			StringBuilder sb = new StringBuilder();
 			try
 			{
-				string text;
+				string line;
 				// readLine drops line terminators, so multi-line bodies are joined without
 				// separators.
-				while ((text = reader.readLine()) != null)
+				while ((line = reader.readLine()) != null)
 				{
-					sb.append(text);
+					sb.append(line);
 				}
 				return sb.toString();
 			}
@@ -46,46 +46,44 @@ namespace com.obdevan.api.utils
 			Map map = parseRawParams(paramStr);
 			// The charset is read from the raw, still-encoded value. It defaults to UTF-8 and is
 			// applied to every value, while keys stay undecoded.
-			string text = (string)map.get("charset");
-			text = ((text == null) ? "UTF-8" : text);
+			string charset = (string)map.get("charset");
+			charset = ((charset == null) ? "UTF-8" : charset);
 			ObdevanHashMap obdevanHashMap = new ObdevanHashMap();
-			Iterator enumerator = map.entrySet().iterator();
-			while (enumerator.hasNext())
+			Iterator iterator = map.entrySet().iterator();
+			while (iterator.hasNext())
 			{
-				Map.Entry entry = (Map.Entry)enumerator.next();
-				obdevanHashMap.put((string)entry.getKey(), URLDecoder.decode((string)entry.getValue(), text));
+				Map.Entry entry = (Map.Entry)iterator.next();
+				obdevanHashMap.put((string)entry.getKey(), URLDecoder.decode((string)entry.getValue(), charset));
 			}
 			return obdevanHashMap;
 		}
 
 		public static Map parseRawParams(string paramStr)
 		{
-			string[] array = java.lang.String.instancehelper_split(paramStr, "&");
+			string[] segments = java.lang.String.instancehelper_split(paramStr, "&");
 			Map map = new HashMap();
-			string[] array2 = array;
-			int num = array2.Length;
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < segments.Length; i++)
 			{
-				string text = array2[i];
-				if (java.lang.String.instancehelper_length(text) == 0)
+				string segment = segments[i];
+				if (java.lang.String.instancehelper_length(segment) == 0)
 				{
 					continue;
 				}
 				// The split is at the first '=', so "a=b=c" gives key "a" and value "b=c". A
 				// segment with no '=' maps to an empty value, and a repeated key keeps its last
 				// value.
-				int num2 = java.lang.String.instancehelper_indexOf(text, '=');
+				int eqIndex = java.lang.String.instancehelper_indexOf(segment, '=');
 				string key;
 				string value;
-				if (num2 < 0)
+				if (eqIndex < 0)
 				{
-					key = text;
+					key = segment;
 					value = "";
 				}
 				else
 				{
-					key = java.lang.String.instancehelper_substring(text, 0, num2);
-					value = java.lang.String.instancehelper_substring(text, num2 + 1);
+					key = java.lang.String.instancehelper_substring(segment, 0, eqIndex);
+					value = java.lang.String.instancehelper_substring(segment, eqIndex + 1);
 				}
 				map.put(key, value);
 			}
@@ -105,10 +103,10 @@ namespace com.obdevan.api.utils
 			ObdevanHashMap obdevanHashMap = new ObdevanHashMap();
 			if (java.lang.String.instancehelper_equals(((HttpServletRequest)req).getMethod(), "POST"))
 			{
-				string str = getRequestBodyString(req);
-				if (!StringUtils.isEmpty(str))
+				string body = getRequestBodyString(req);
+				if (!StringUtils.isEmpty(body))
 				{
-					obdevanHashMap.putAll(parseParams(str));
+					obdevanHashMap.putAll(parseParams(body));
 				}
 			}
 			string queryString = ((HttpServletRequest)req).getQueryString();
@@ -121,11 +119,11 @@ namespace com.obdevan.api.utils
 
 		public static string parseReqPath(object req)
 		{
-			string text = ((HttpServletRequest)req).getContextPath();
-			string text2 = ((HttpServletRequest)req).getServletPath();
-			text = ((text == null) ? "" : text);
-			text = (java.lang.String.instancehelper_endsWith(text, "/") ? java.lang.String.instancehelper_substring(text, 0, java.lang.String.instancehelper_length(text) - 1) : text);
-			return text + text2;
+			string contextPath = ((HttpServletRequest)req).getContextPath();
+			string servletPath = ((HttpServletRequest)req).getServletPath();
+			contextPath = ((contextPath == null) ? "" : contextPath);
+			contextPath = (java.lang.String.instancehelper_endsWith(contextPath, "/") ? java.lang.String.instancehelper_substring(contextPath, 0, java.lang.String.instancehelper_length(contextPath) - 1) : contextPath);
+			return contextPath + servletPath;
 		}
 
 		public static string getRequestStrToSign(string path, ObdevanHashMap @params)

@@ -112,11 +112,11 @@ namespace com.obdevan.api.utils
 			httpPost.setEntity(new UrlEncodedFormEntity(pairs, charset));
 			if (headers != null)
 			{
-				Iterator iterator2 = headers.entrySet().iterator();
-				while (iterator2.hasNext())
+				Iterator iterator = headers.entrySet().iterator();
+				while (iterator.hasNext())
 				{
-					Map.Entry entry2 = (Map.Entry)iterator2.next();
-					httpPost.setHeader((string)entry2.getKey(), (string)entry2.getValue());
+					Map.Entry entry = (Map.Entry)iterator.next();
+					httpPost.setHeader((string)entry.getKey(), (string)entry.getValue());
 				}
 			}
 			HttpResponse response = HttpClientUtils.getSyncHttpClient().execute(httpPost);

@@ -49,7 +49,7 @@ namespace com.obdevan.api.@internal.apache.http
             [LineNumberTable(new byte[] {159, 131, 130, 105})]
             public void log([In] Exception ex)
             {
-                Throwable.instancehelper_printStackTrace((Exception)ex);
+                Throwable.instancehelper_printStackTrace(ex);
             }
         }
     }

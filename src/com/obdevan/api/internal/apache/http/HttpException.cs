@@ -39,7 +39,7 @@ namespace com.obdevan.api.@internal.apache.http
         {
             // Java's initCause may be called only once. base(message) leaves the cause unset, so
             // this call succeeds, and a null cause simply means none.
-            Throwable.instancehelper_initCause((System.Exception) this, cause);
+            Throwable.instancehelper_initCause(this, cause);
         }
 
         [HideFromJava]
