@@ -53,7 +53,7 @@ namespace com.obdevan.apip.config
         /// SYS_SOCKET_TIMEOUT; all the typed getters look up this key.
         /// </summary>
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private string _string;
+        private string key;
         /// <summary>
         /// Kept in ordinal order; values() hands out clones so callers cannot reorder or replace
         /// the shared array.
@@ -63,9 +63,9 @@ namespace com.obdevan.apip.config
 
         [global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 98, 107, 104 })]
-		private ConfigPramName(string name, int ordinal, string value) : base(name, ordinal)
+		private ConfigPramName(string name, int ordinal, string key) : base(name, ordinal)
 		{
-            _string = value;
+            this.key = key;
             // Keeps the instance reachable until construction ends.
             System.GC.KeepAlive(this);
         }
@@ -90,7 +90,7 @@ namespace com.obdevan.apip.config
 		public string asString()
 		{
 			// Returns the property key itself, not the configured value.
-			return _string;
+			return key;
 		}
         [global::IKVM.Attributes.LineNumberTable(58)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
@@ -99,28 +99,28 @@ namespace com.obdevan.apip.config
 			// Each typed getter reads the shared SdkConfig instance at call time, so it sees the
 			// current configuration and does no caching here. Per the Throws attribute, a
 			// ConfigException can reach the caller.
-			return global::com.obdevan.apip.config.SdkConfig.getInstance().getIntegerProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getIntegerProperty(key);
 		}
         [global::IKVM.Attributes.LineNumberTable(62)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
         public long getLong()
 		{
 			// Same lookup as getInteger, read as a long for values that may pass the int range.
-			return global::com.obdevan.apip.config.SdkConfig.getInstance().getLongProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getLongProperty(key);
 		}
         [global::IKVM.Attributes.LineNumberTable(66)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
         public string getString()
 		{
 			// Same key lookup, returning the raw string value.
-			return global::com.obdevan.apip.config.SdkConfig.getInstance().getStringProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getStringProperty(key);
 		}
         [global::IKVM.Attributes.LineNumberTable(70)]
         [global::IKVM.Attributes.Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
         public bool getBoolean()
 		{
 			// Same key lookup, parsed as a boolean.
-			return global::com.obdevan.apip.config.SdkConfig.getInstance().getBooleanProperty(_string);
+			return global::com.obdevan.apip.config.SdkConfig.getInstance().getBooleanProperty(key);
 		}
 
         [global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -152,7 +152,7 @@ namespace com.obdevan.apip.config
 			{
 				// Any failure, including a missing file or a bad key format, is logged and
 				// rethrown unchecked, so callers are not forced to handle it.
-				this.logger.error((object)new StringBuilder().append("load apigw public key from ").append(sysPubkeyLoc).append(" exception.").toString(), ex);
+				this.logger.error(new StringBuilder().append("load apigw public key from ").append(sysPubkeyLoc).append(" exception.").toString(), ex);
 				throw new RuntimeException(new StringBuilder().append("load public key from file exception.").append(sysPubkeyLoc).toString(), ex);
 			}
 			finally
@@ -170,7 +170,7 @@ namespace com.obdevan.apip.config
 				}
 				catch (IOException ex)
 				{
-					this.logger.error((object)new StringBuilder().append("load apigw public key from ").append(sysPubkeyLoc).append(" exception.").toString(), ex);
+					this.logger.error(new StringBuilder().append("load apigw public key from ").append(sysPubkeyLoc).append(" exception.").toString(), ex);
 					throw new RuntimeException(new StringBuilder().append("load public key from file exception.").append(sysPubkeyLoc).toString(), ex);
 				}
 			}
@@ -212,12 +212,12 @@ namespace com.obdevan.apip.config
 				fileInputStream = new FileInputStream(userPrivateLoc);
 				// This debug line is written only after the file opened, so it shows that the path
 				// resolved before parsing begins.
-				this.logger.debug((object)"load private key from file.");
+				this.logger.debug("load private key from file.");
 				this.primaryKeyBytes = RSA.loadPrivateKeyFromStream(fileInputStream);
 			}
 			catch (System.Exception ex)
 			{
-				this.logger.error((object)new StringBuilder().append("load private key from ").append(userPrivateLoc).append(" exception.").toString(), ex);
+				this.logger.error(new StringBuilder().append("load private key from ").append(userPrivateLoc).append(" exception.").toString(), ex);
 				// The exception text includes the file path but not the key contents.
 				throw new RuntimeException(new StringBuilder().append("load private key from file exception.").append(userPrivateLoc).toString(), ex);
 			}
@@ -234,7 +234,7 @@ namespace com.obdevan.apip.config
 				}
 				catch (IOException ex)
 				{
-					this.logger.error((object)new StringBuilder().append("load private key from ").append(userPrivateLoc).append(" exception.").toString(), ex);
+					this.logger.error(new StringBuilder().append("load private key from ").append(userPrivateLoc).append(" exception.").toString(), ex);
 					throw new RuntimeException(new StringBuilder().append("load private key from file exception.").append(userPrivateLoc).toString(), ex);
 				}
 			}

@@ -46,23 +46,21 @@ namespace com.obdevan.apip.config
 		{
 			// A missing key throws ConfigException rather than returning a default. An empty value
 			// is present but fails number parsing.
-			string text = (string)((Hashtable)this.properties).get((object)key);
-			if (text == null)
+			string value = (string)this.properties.get(key);
+			if (value == null)
 			{
-				string text2 = new StringBuilder().append("参数[").append(key).append("]未配置").toString();
-				throw new ConfigException(text2);
+				throw new ConfigException(new StringBuilder().append("参数[").append(key).append("]未配置").toString());
 			}
 			
 			try
 			{
 				// Integer.parseInt accepts an optional sign but not surrounding spaces. For
 				// example, "20000" gives 20000, while " 20000" is reported as badly formatted.
-				return Integer.parseInt(text);
+				return Integer.parseInt(value);
 			}
 			catch (NumberFormatException)
 			{
-				string text3 = new StringBuilder().append("参数[").append(key).append("]数字格式不正确").toString();
-				throw new ConfigException(text3);
+				throw new ConfigException(new StringBuilder().append("参数[").append(key).append("]数字格式不正确").toString());
 			}
 		}
 		
@@ -73,23 +71,21 @@ namespace com.obdevan.apip.config
 		[Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
 		public virtual long getLongProperty(string key)
 		{
-			string text = (string)((Hashtable)this.properties).get((object)key);
-			if (text == null)
+			string value = (string)this.properties.get(key);
+			if (value == null)
 			{
-				string text2 = new StringBuilder().append("参数[").append(key).append("]未配置").toString();
-				throw new ConfigException(text2);
+				throw new ConfigException(new StringBuilder().append("参数[").append(key).append("]未配置").toString());
 			}
 			
 			try
 			{
 				// Values beyond the long range also throw NumberFormatException, which becomes a
 				// ConfigException here.
-				return Long.parseLong(text);
+				return Long.parseLong(value);
 			}
 			catch (NumberFormatException)
 			{
-				string text3 = new StringBuilder().append("参数[").append(key).append("]数字格式不正确").toString();
-				throw new ConfigException(text3);
+				throw new ConfigException(new StringBuilder().append("参数[").append(key).append("]数字格式不正确").toString());
 			}
 		}
 		
@@ -97,28 +93,26 @@ namespace com.obdevan.apip.config
 		[Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
 		public virtual string getStringProperty(string key)
 		{
-			string text = (string)((Hashtable)this.properties).get((object)key);
-			if (text == null)
+			string value = (string)this.properties.get(key);
+			if (value == null)
 			{
-				string text2 = new StringBuilder().append("参数[").append(key).append("]未配置").toString();
-				throw new ConfigException(text2);
+				throw new ConfigException(new StringBuilder().append("参数[").append(key).append("]未配置").toString());
 			}
-			return text;
+			return value;
 		}
 		
 		[LineNumberTable(new byte[] { 159, 100, 98, 115, 103, 159, 17 })]
 		[Throws(new string[] { "com.obdevan.apip.exception.ConfigException" })]
 		public virtual bool getBooleanProperty(string key)
 		{
-			string text = (string)((Hashtable)this.properties).get((object)key);
-			if (text == null)
+			string value = (string)this.properties.get(key);
+			if (value == null)
 			{
-				string text2 = new StringBuilder().append("参数[").append(key).append("]未配置").toString();
-				throw new ConfigException(text2);
+				throw new ConfigException(new StringBuilder().append("参数[").append(key).append("]未配置").toString());
 			}
 			// Boolean.valueOf is true only for "true" in any letter case. Any other present value,
 			// such as "yes" or "1", yields false with no error.
-			return global::java.lang.Boolean.valueOf(text).booleanValue();
+			return global::java.lang.Boolean.valueOf(value).booleanValue();
 		}
 		
 		[LineNumberTable(new byte[] { 
@@ -182,25 +176,25 @@ namespace com.obdevan.apip.config
 		{
 			// Each named entry is turned into an absolute path under the config folder and written
 			// back under that entry's key, replacing the relative value.
-			string @string = global::com.obdevan.apip.config.ConfigPramName.USER_PRIKEY_LOC.getString();
-			string text = global::java.lang.String.instancehelper_concat(SdkUtil.getSdkConfigFolderPath(), @string);
-			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.USER_PRIKEY_LOC.asString(), text);
-			string string2 = global::com.obdevan.apip.config.ConfigPramName.SYS_PUBKEY_LOC.getString();
-			string text2 = global::java.lang.String.instancehelper_concat(SdkUtil.getSdkConfigFolderPath(), string2);
-			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.SYS_PUBKEY_LOC.asString(), text2);
+			string privateKeyLoc = global::com.obdevan.apip.config.ConfigPramName.USER_PRIKEY_LOC.getString();
+			string privateKeyPath = global::java.lang.String.instancehelper_concat(SdkUtil.getSdkConfigFolderPath(), privateKeyLoc);
+			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.USER_PRIKEY_LOC.asString(), privateKeyPath);
+			string publicKeyLoc = global::com.obdevan.apip.config.ConfigPramName.SYS_PUBKEY_LOC.getString();
+			string publicKeyPath = global::java.lang.String.instancehelper_concat(SdkUtil.getSdkConfigFolderPath(), publicKeyLoc);
+			this.properties.setProperty(global::com.obdevan.apip.config.ConfigPramName.SYS_PUBKEY_LOC.asString(), publicKeyPath);
 		}
 		
 		[LineNumberTable(new byte[] { 159, 123, 98, 113 })]
 		public virtual void reLoadProp(string name, string value)
 		{
-			((Hashtable)this.properties).put((object)name, (object)value);
+			this.properties.put(name, value);
 		}
 		
 		[LineNumberTable(88)]
 		public virtual object getProperty(string key)
 		{
 			// Unlike the typed getters, this returns null for a missing key instead of throwing.
-			return ((Hashtable)this.properties).get((object)key);
+			return this.properties.get(key);
 		}
 		
 		[LineNumberTable(97)]

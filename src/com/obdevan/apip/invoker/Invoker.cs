@@ -22,7 +22,7 @@ namespace com.obdevan.apip.invoker
 			LINE_SEPARATOR = java.lang.System.getProperty("line.separator");
 		}
 
-		Invoker setUri(string str);
+		Invoker setUri(string uri);
 
 		[Signature("()Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;")]
 		[Throws(new string[]
@@ -49,9 +49,9 @@ namespace com.obdevan.apip.invoker
 
 		void setApiContext(ApiContext ac);
 
-		Invoker setSendEncoding(string str);
+		Invoker setSendEncoding(string encoding);
 
-		Invoker setReceiveEncoding(string str);
+		Invoker setReceiveEncoding(string encoding);
 
 		[Throws(new[] { "com.obdevan.apip.exception.ConfigException" })]
 		string getResponseEncoding(HttpEntity he);
@@ -62,12 +62,12 @@ namespace com.obdevan.apip.invoker
 		[Throws(new[] { "com.obdevan.apip.exception.ConfigException" })]
 		string getUserAppId();
 
-		Invoker setUserAppId(string str);
+		Invoker setUserAppId(string appId);
 
 		[Throws(new[] { "com.obdevan.apip.exception.ConfigException" })]
 		string getVersion();
 
-		Invoker setVersion(string str);
+		Invoker setVersion(string version);
 
 		[Serializable]
 		[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
@@ -395,7 +395,7 @@ namespace com.obdevan.apip.invoker
 
 			[Signature("(I)V")]
 			[LineNumberTable(new byte[] { 159, 101, 66, 107, 104 })]
-			private ErrorType(string str, int i, int errorCode) : base(str, i)
+			private ErrorType(string name, int ordinal, int errorCode) : base(name, ordinal)
 			{
 				this.errorCode = errorCode;
 				GC.KeepAlive(this);
@@ -410,7 +410,7 @@ namespace com.obdevan.apip.invoker
 			[LineNumberTable(147)]
 			public static Invoker.ErrorType valueOf(string name)
 			{
-				return (Invoker.ErrorType)java.lang.Enum.valueOf((Class)ClassLiteral<Invoker.ErrorType>.Value, name);
+				return (Invoker.ErrorType)java.lang.Enum.valueOf(ClassLiteral<Invoker.ErrorType>.Value, name);
 			}
 
 			[LineNumberTable(169)]
@@ -546,7 +546,7 @@ namespace com.obdevan.apip.invoker
 
 			[Signature("(Ljava/lang/String;)V")]
 			[LineNumberTable(new byte[] { 159, 115, 130, 107, 104 })]
-			private HttpMethodType(string str, int i, string type) : base(str, i)
+			private HttpMethodType(string name, int ordinal, string type) : base(name, ordinal)
 			{
 				this.type = type;
 				GC.KeepAlive(this);
@@ -561,7 +561,7 @@ namespace com.obdevan.apip.invoker
 			[LineNumberTable(87)]
 			public static Invoker.HttpMethodType valueOf(string name)
 			{
-				return (Invoker.HttpMethodType)java.lang.Enum.valueOf((Class)ClassLiteral<Invoker.HttpMethodType>.Value, name);
+				return (Invoker.HttpMethodType)java.lang.Enum.valueOf(ClassLiteral<Invoker.HttpMethodType>.Value, name);
 			}
 
 			[LineNumberTable(101)]
@@ -917,7 +917,7 @@ namespace com.obdevan.apip.invoker
 
 			[LineNumberTable(new byte[] { 159, 94, 130, 107, 104 })]
 			[Signature("(I)V")]
-			private ReturnType(string str, int i, int returnCode) : base(str, i)
+			private ReturnType(string name, int ordinal, int returnCode) : base(name, ordinal)
 			{
 				this.returnCode = returnCode;
 				GC.KeepAlive(this);
@@ -932,7 +932,7 @@ namespace com.obdevan.apip.invoker
 			[LineNumberTable(177)]
 			public static Invoker.ReturnType valueOf(string name)
 			{
-				return (Invoker.ReturnType)java.lang.Enum.valueOf((Class)ClassLiteral<Invoker.ReturnType>.Value, name);
+				return (Invoker.ReturnType)java.lang.Enum.valueOf(ClassLiteral<Invoker.ReturnType>.Value, name);
 			}
 
 			[LineNumberTable(199)]

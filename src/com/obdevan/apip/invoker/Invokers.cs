@@ -95,36 +95,34 @@ namespace com.obdevan.apip.invoker
 			if (resp.containsKey("return_code"))
 			{
 
-				object obj = resp.get("return_code");
-				int num = 0;
+				object value = resp.get("return_code");
+				int returnCode = 0;
 				// Accepts a boxed integer or a numeric string; any other type, including null
 				// under the key, throws.
-				if (obj is global::java.lang.Integer)
+				if (value is global::java.lang.Integer)
 				{
 
-					num = ((global::java.lang.Integer)obj).intValue();
+					returnCode = ((global::java.lang.Integer)value).intValue();
 				}
 				else
 				{
-					if (obj is string)
+					if (value is string)
 					{
 
 						// A non-numeric string such as "ok" throws a number format error here, not
 						// an InvokerException.
-						num = global::java.lang.Integer.parseInt((string)obj);
+						returnCode = global::java.lang.Integer.parseInt((string)value);
 					}
 					else
 					{
 						logger.error("response returncode is not instance of int or string.");
-						string text = "response returncode is not instance of int or string.";
-                        throw new global::com.obdevan.apip.exception.InvokerException(text);
+                        throw new global::com.obdevan.apip.exception.InvokerException("response returncode is not instance of int or string.");
 					}
 				}
-				return num;
+				return returnCode;
 			}
 			logger.error("response does not contains returncode.");
-			string text2 = "response does not contains returncode.";
-			throw new global::com.obdevan.apip.exception.InvokerException(text2);
+			throw new global::com.obdevan.apip.exception.InvokerException("response does not contains returncode.");
 		}
 
 		/// <summary>
@@ -150,8 +148,7 @@ namespace com.obdevan.apip.invoker
 				return (string)resp.get("return_msg");
 			}
 			logger.error("response does not contains returnmsg.");
-			string text = "response does not contains returnmsg.";
-            throw new global::com.obdevan.apip.exception.InvokerException(text);
+            throw new global::com.obdevan.apip.exception.InvokerException("response does not contains returnmsg.");
 		}
 	}
 }

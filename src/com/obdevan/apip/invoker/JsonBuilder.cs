@@ -50,39 +50,38 @@ namespace com.obdevan.apip.invoker
 			logger.debug("add request body parameter to map, key:" + key + " ,value:" + global::java.lang.String.valueOf(value));
             // Splits on literal dots; a key without dots stays at the top level, and empty
             // segments from "a..b" become empty-string keys.
-            string[] array = global::java.lang.String.instancehelper_split(key, "\\.");
-			global::java.util.Map map = null;
-			global::java.util.Map map2 = this.requestMap;
+            string[] keyParts = global::java.lang.String.instancehelper_split(key, "\\.");
+			global::java.util.Map parentMap = null;
+			global::java.util.Map currentMap = this.requestMap;
 			int i = 0;
 			// Walks every segment but the last, creating missing levels and reusing existing ones,
 			// so "a.b" then "a.c" share one "a" object.
-			while (i < array.Length - 1)
+			while (i < keyParts.Length - 1)
 			{
-				map = map2;
-				if (map.containsKey(array[i]))
+				parentMap = currentMap;
+				if (parentMap.containsKey(keyParts[i]))
 				{
 					try
 					{
 						// If the existing value is not a map, e.g. "a" set to "x" before "a.b",
 						// the cast fails and is reported as a key conflict.
-						map2 = (global::java.util.Map)map2.get(array[i]);
+						currentMap = (global::java.util.Map)currentMap.get(keyParts[i]);
 					}
 					catch (global::System.InvalidCastException)
 					{
-						string text = key + " conflict! ";
-						throw new global::com.obdevan.apip.exception.InvokerException(text);
+						throw new global::com.obdevan.apip.exception.InvokerException(key + " conflict! ");
 					}
 				}
 				else
 				{
-					map2 = new global::java.util.concurrent.ConcurrentHashMap();
-					map.put(array[i], map2);
+					currentMap = new global::java.util.concurrent.ConcurrentHashMap();
+					parentMap.put(keyParts[i], currentMap);
 				}
 				i++;
 			}
 			// Overwrites any earlier value under the same full key; a null value into a nested
 			// level fails.
-			map2.put(array[array.Length - 1], value);
+			currentMap.put(keyParts[keyParts.Length - 1], value);
 			return this;
 		}
 
@@ -102,8 +101,8 @@ namespace com.obdevan.apip.invoker
         public static void main(string[] args)
 		{
 			// Prints {"xxx":{"x":"x"}}.
-			string text = create().add("xxx.x", "x").build();
-			global::java.lang.System.@out.println(text);
+			string json = create().add("xxx.x", "x").build();
+			global::java.lang.System.@out.println(json);
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace com.obdevan.apip.token
         internal static SignatureAlgo rsa2048;
 
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private string _algo;
+        private string algo;
 
         /// <summary>
         /// Kept private and copied by values(), so callers cannot reorder or replace the members.
@@ -33,9 +33,9 @@ namespace com.obdevan.apip.token
 			159, 138, 66, 107, 
 			104
 		})]
-        private SignatureAlgo(string str, int i, string _algo) : base(str, i)
+        private SignatureAlgo(string name, int ordinal, string algo) : base(name, ordinal)
         {
-            this._algo = _algo;
+            this.algo = algo;
         }
 
         [global::IKVM.Attributes.LineNumberTable(9)]
@@ -56,7 +56,7 @@ namespace com.obdevan.apip.token
         [global::IKVM.Attributes.LineNumberTable(21)]
         public string getAlgo()
         {
-            return this._algo;
+            return this.algo;
         }
 
         static SignatureAlgo()
