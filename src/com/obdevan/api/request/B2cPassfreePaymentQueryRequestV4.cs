@@ -27,7 +27,7 @@ namespace src.com.obdevan.api.request
     [global::IKVM.Attributes.Signature("()Ljava/lang/Class<Lsrc/com/obdevan/api/response/B2cPassfreePaymentQueryResponseV4;>;")]
     public override java.lang.Class getResponseClass()
     {
-      return (java.lang.Class) global::IKVM.Runtime.ClassLiteral<B2cPassfreePaymentQueryResponseV4>.Value;
+      return global::IKVM.Runtime.ClassLiteral<B2cPassfreePaymentQueryResponseV4>.Value;
     }
 
     /// <summary>
@@ -55,7 +55,7 @@ namespace src.com.obdevan.api.request
     [global::IKVM.Attributes.Signature("()Ljava/lang/Class<+Lcom/obdevan/api/BizContent;>;")]
     public override java.lang.Class getBizContentClass()
     {
-      return (java.lang.Class) global::IKVM.Runtime.ClassLiteral<B2cPassfreePaymentQueryRequestV4.B2cPassfreePaymentQueryRequestV4Biz>.Value;
+      return global::IKVM.Runtime.ClassLiteral<B2cPassfreePaymentQueryRequestV4.B2cPassfreePaymentQueryRequestV4Biz>.Value;
     }
 
     /// <summary>

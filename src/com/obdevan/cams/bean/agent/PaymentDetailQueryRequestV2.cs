@@ -55,7 +55,7 @@ namespace com.obdevan.cams.bean.agent
         {
             // The base request serializes its business content from this type, which must
             // implement BizContent.
-            return (Class) (object) ClassLiteral<PaymentDetailQueryRequestV2.PaymentDetailQueryRequestV1Biz>.Value;
+            return ClassLiteral<PaymentDetailQueryRequestV2.PaymentDetailQueryRequestV1Biz>.Value;
         }
 
         internal static Class getResponseClassLiteral()
@@ -63,7 +63,7 @@ namespace com.obdevan.cams.bean.agent
             // The response type is resolved by name on first use and cached in the static field;
             // later calls return the cached Class. Renaming or moving the response type breaks
             // this string without any build error.
-            if ((object) PaymentDetailQueryRequestV2.responseClassLiteral == null)
+            if (PaymentDetailQueryRequestV2.responseClassLiteral == null)
                 PaymentDetailQueryRequestV2.responseClassLiteral = ByteCodeHelper
                     .DynamicClassLiteral("com.obdevan.api.response.PaymentDetailQueryResponseV2",
                         PaymentDetailQueryRequestV2.getCallerId());
@@ -74,7 +74,7 @@ namespace com.obdevan.cams.bean.agent
         {
             // Created on first use and reused; the same identity is passed to every by-name class
             // lookup made for this request type.
-            if ((object) PaymentDetailQueryRequestV2.callerId == null)
+            if (PaymentDetailQueryRequestV2.callerId == null)
                 PaymentDetailQueryRequestV2.callerId =
                     new PaymentDetailQueryRequestV2.CallerIdentity();
             return PaymentDetailQueryRequestV2.callerId;
