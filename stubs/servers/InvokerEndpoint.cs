@@ -10,8 +10,7 @@ using System;
 using System.Net;
 using System.Text.RegularExpressions;
 using com.obdevan.api.crypt;
-using com.obdevan.api.@internal.apache.http.message;
-using com.obdevan.api.@internal.apache.http.util;
+using com.obdevan.api.@internal.apache.http.entity;
 using com.obdevan.api.@internal.util.fastjson;
 using com.obdevan.apip.invoker;
 
@@ -32,7 +31,8 @@ namespace StandIns
                 StandInServer.Reply(ctx, 200, "application/json; charset=UTF-8", JSON.toJSONString(error));
                 return;
             }
-            string charset = ContentTypes.charsetOf(new BasicHeader("Content-Type", request.getHeader("Content-Type"))) ?? "UTF-8";
+            string contentType = request.getHeader("Content-Type");
+            string charset = (contentType == null ? null : ContentType.parse(contentType).getCharset()?.name()) ?? "UTF-8";
             string body = java.lang.String.newhelper(request.Body, charset);
             string path = request.getServletPath();
             Match status = Regex.Match(path, @"/status/(\d{3})$");

@@ -122,6 +122,40 @@ namespace com.obdevan.api.@internal.apache.http.entity
         public StringEntity(string text, string charset)
             : base(java.lang.String.instancehelper_getBytes(text, charset), "text/plain; charset=" + charset) { }
     }
+
+    /// <summary>A Content-Type value: only the charset it names is kept.</summary>
+    public sealed class ContentType : java.lang.Object
+    {
+        private readonly java.nio.charset.Charset charset;
+
+        private ContentType(java.nio.charset.Charset charset)
+        {
+            this.charset = charset;
+        }
+
+        public static ContentType parse(string value)
+        {
+            foreach (string part in value.Split(';').Skip(1))
+            {
+                string[] kv = part.Split('=', 2);
+                if (kv.Length == 2 && kv[0].Trim().Equals("charset", System.StringComparison.OrdinalIgnoreCase))
+                {
+                    return new ContentType(java.nio.charset.Charset.forName(kv[1].Trim().Trim('"')));
+                }
+            }
+            return new ContentType(null);
+        }
+
+        /// <summary>The entity's content type, or null when it has none.</summary>
+        public static ContentType get(HttpEntity entity)
+        {
+            Header header = entity.getContentType();
+            return header == null ? null : parse(header.getValue());
+        }
+
+        /// <summary>The charset the value names, or null.</summary>
+        public java.nio.charset.Charset getCharset() => charset;
+    }
 }
 
 namespace com.obdevan.api.@internal.apache.http.client.entity
@@ -148,6 +182,8 @@ namespace com.obdevan.api.@internal.apache.http.client.entity
 
 namespace com.obdevan.api.@internal.apache.http.util
 {
+    using com.obdevan.api.@internal.apache.http.entity;
+
     public static class EntityUtils
     {
         public static byte[] toByteArray(HttpEntity entity)
@@ -163,30 +199,8 @@ namespace com.obdevan.api.@internal.apache.http.util
         /// <summary>The content decoded in the charset its content type names, else the default one.</summary>
         public static string toString(HttpEntity entity, string defaultCharset)
         {
-            string charset = ContentTypes.charsetOf(entity.getContentType()) ?? defaultCharset ?? "ISO-8859-1";
+            string charset = ContentType.get(entity)?.getCharset()?.name() ?? defaultCharset ?? "ISO-8859-1";
             return java.lang.String.newhelper(toByteArray(entity), charset);
-        }
-    }
-
-    public static class ContentTypes
-    {
-        /// <summary>The charset parameter of a Content-Type header, or null.</summary>
-        public static string charsetOf(Header contentType)
-        {
-            string value = contentType?.getValue();
-            if (value == null)
-            {
-                return null;
-            }
-            foreach (string part in value.Split(';').Skip(1))
-            {
-                string[] kv = part.Split('=', 2);
-                if (kv.Length == 2 && kv[0].Trim().Equals("charset", System.StringComparison.OrdinalIgnoreCase))
-                {
-                    return kv[1].Trim().Trim('"');
-                }
-            }
-            return null;
         }
     }
 }

@@ -14,8 +14,7 @@ namespace java.lang
 
         public static int parseInt(string s)
         {
-            long v = Long.parse(s, int.MinValue, int.MaxValue);
-            return (int)v;
+            return (int)Long.parse(s, int.MinValue, int.MaxValue);
         }
 
         public int intValue() => value;

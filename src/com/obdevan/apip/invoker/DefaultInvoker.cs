@@ -147,10 +147,10 @@ namespace com.obdevan.apip.invoker
 		/// </summary>
 		public virtual string getResponseEncoding(HttpEntity he)
 		{
-			string charset = he == null ? null : ContentTypes.charsetOf(he.getContentType());
-			if (charset != null)
+			ContentType contentType = he == null ? null : ContentType.get(he);
+			if (contentType != null && contentType.getCharset() != null)
 			{
-				return charset;
+				return contentType.getCharset().name();
 			}
 			return this.receiveEncoding != null ? this.receiveEncoding : this.apiContext.getConfigure().getSysDefaultCharset();
 		}
