@@ -67,7 +67,7 @@ namespace com.obdevan.api.crypt
         /// <summary>
         /// 密钥生成算法
         /// </summary>
-        private const string GENERATR_ALG = "key generate algorithm: ";
+        private const string GENERATE_ALG = "key generate algorithm: ";
 
         /// <summary>
         /// key类型
@@ -102,19 +102,19 @@ namespace com.obdevan.api.crypt
             /// <summary>
             /// Constructor for enum type <code>com.obdevan.api.crypt.RSA$KeyType</code>.
             /// </summary>
-            /// <param name="str">
+            /// <param name="name">
             /// The name of this enum constant, which is the identifier
             ///             used to declare it.
             /// </param>
-            /// <param name="i">
+            /// <param name="ordinal">
             /// The ordinal number of this enumeration constant (its position
             ///             in the enum declaration, where the initial constant is assigned
             ///             an ordinal of zero).
             /// </param>
             [Signature("(Ljava/lang/String;)V")]
             [LineNumberTable(new byte[] {159, 64, 66, 107, 104})]
-            private KeyType([In] string str, [In] int i, [In] String type)
-                : base(str, i)
+            private KeyType([In] string name, [In] int ordinal, [In] String type)
+                : base(name, ordinal)
             {
                 // The type text is descriptive only. readKeyText chooses its markers by comparing
                 // the instance itself, not this string.
@@ -146,7 +146,7 @@ namespace com.obdevan.api.crypt
             {
                 // Java's Enum.valueOf matches the constant name ("PUBLIC_KEY" or "PRIVATE_KEY"),
                 // not the type text, and it throws for an unknown name.
-                return (KeyType)(object)Enum.valueOf((java.lang.Class)(object)ClassLiteral<KeyType>.Value, name);
+                return (KeyType)Enum.valueOf(ClassLiteral<KeyType>.Value, name);
             }
 
             [LineNumberTable(new byte[] {159, 65, 66, 31, 12})]
@@ -154,8 +154,8 @@ namespace com.obdevan.api.crypt
             {
                 // Ordinals 0 and 1 must stay in step with the member order in __Enum and in
                 // allValues.
-                publicKeyType = new KeyType("PUBLIC_KEY", 0, (String)"public key");
-                privateKeyType = new KeyType("PRIVATE_KEY", 1, (String)"private key");
+                publicKeyType = new KeyType("PUBLIC_KEY", 0, "public key");
+                privateKeyType = new KeyType("PRIVATE_KEY", 1, "private key");
                 allValues = new KeyType[2]
                 {
                 publicKeyType,
@@ -216,7 +216,7 @@ namespace com.obdevan.api.crypt
             // four-argument overload.
             PKCS8EncodedKeySpec pkcs8EncodedKeySpec = new PKCS8EncodedKeySpec(privateKey);
             KeyFactory keyFactory = KeyFactory.getInstance("RSA");
-            PrivateKey privateK = keyFactory.generatePrivate((KeySpec)pkcs8EncodedKeySpec);
+            PrivateKey privateK = keyFactory.generatePrivate(pkcs8EncodedKeySpec);
             // algorithm is a JCA signature name such as "SHA256withRSA". An unknown name makes
             // getInstance throw NoSuchAlgorithmException.
             Signature signature = Signature.getInstance(algorithm);
@@ -244,7 +244,7 @@ namespace com.obdevan.api.crypt
             // PublicKey.getEncoded(), not Base64 text.
             X509EncodedKeySpec x509EncodedKeySpec = new X509EncodedKeySpec(publicKey);
             KeyFactory keyFactory = KeyFactory.getInstance("RSA");
-            PublicKey publicK = keyFactory.generatePublic((KeySpec)x509EncodedKeySpec);
+            PublicKey publicK = keyFactory.generatePublic(x509EncodedKeySpec);
             Signature signature = Signature.getInstance(algorithm);
             signature.initVerify(publicK);
             signature.update(data);
@@ -290,7 +290,7 @@ namespace com.obdevan.api.crypt
         {
             // Uses the default 2048-bit pair. The private stream is written and closed before the
             // public one.
-            saveKeys(priKeyOutputStream, pubKeyOutputStream, RSA.generateKeyPair(), (string)password);
+            saveKeys(priKeyOutputStream, pubKeyOutputStream, RSA.generateKeyPair(), password);
         }
 
         /// <summary>
@@ -367,24 +367,24 @@ namespace com.obdevan.api.crypt
         [LineNumberTable(new byte[] {159, 84, 162, 103, 138, 156, 103, 48, 103, 103, 102})]
         protected internal static void savePrivateKeyWithoutNewline(OutputStream priKeyOutputStream, [In] [Out] byte[] priKeyBytes, [In] string password)
         {
-            // flag marks a clean write. On failure the finally block flushes and closes; on
+            // written marks a clean write. On failure the finally block flushes and closes; on
             // success the lines after it do. Either way the stream is closed exactly once.
-            bool flag = false;
+            bool written = false;
             try
             {
                 // Only null skips encryption. An empty string is not null and still goes through
                 // AES.aesEncrypt.
-                if ((object)password != null)
+                if (password != null)
                 {
                     priKeyBytes = AES.aesEncrypt(priKeyBytes, password);
                 }
                 // The output is one Base64 run with no line breaks and no trailing newline.
                 priKeyOutputStream.write(com.obdevan.api.@internal.util.codec.Base64.encodeBase64(priKeyBytes));
-                flag = true;
+                written = true;
             }
             finally
             {
-                if (!flag)
+                if (!written)
                 {
                     priKeyOutputStream.flush();
                     priKeyOutputStream.close();
@@ -487,10 +487,10 @@ namespace com.obdevan.api.crypt
                 while ((line = bufferedReader.readLine()) != null)
                 {
                     // Only the first line is tested. A file counts as having a header when that
-                    // line starts with GENERATR_ALG, which is how getTitle writes it.
+                    // line starts with GENERATE_ALG, which is how getTitle writes it.
                     if (firstLine)
                     {
-                        hasTitle = java.lang.String.instancehelper_startsWith(line, RSA.GENERATR_ALG);
+                        hasTitle = java.lang.String.instancehelper_startsWith(line, RSA.GENERATE_ALG);
                         firstLine = false;
                     }
                     // With a header, every line up to and including the start marker is skipped,
@@ -543,7 +543,7 @@ namespace com.obdevan.api.crypt
             {
                 // Same null-only rule as savePrivateKeyWithoutNewline: any non-null password,
                 // empty included, encrypts the key.
-                if ((object)password != null)
+                if (password != null)
                 {
                     priKeyBytes = AES.aesEncrypt(priKeyBytes, password);
                 }
@@ -576,7 +576,7 @@ namespace com.obdevan.api.crypt
         protected internal static void savePublicKey(OutputStream pubKeyOutputStream, [In] [Out] byte[] pubKeyBytes)
         {
             // Same close-once pattern as savePrivateKeyWithoutNewline.
-            bool flag = false;
+            bool written = false;
             try
             {
                 pubKeyOutputStream.write(java.lang.String.instancehelper_getBytes(RSA.getTitle(), RSA.CHARSET_UTF8));
@@ -585,11 +585,11 @@ namespace com.obdevan.api.crypt
                 pubKeyOutputStream.write(RSA.NEW_LINE_BYTES);
                 RSA.saveBase64KeyToStream(com.obdevan.api.@internal.util.codec.Base64.encodeBase64(pubKeyBytes), pubKeyOutputStream);
                 pubKeyOutputStream.write(RSA.END_PUBLIC_KEY_BYTES);
-                flag = true;
+                written = true;
             }
             finally
             {
-                if (!flag)
+                if (!written)
                 {
                     pubKeyOutputStream.flush();
                     pubKeyOutputStream.close();
@@ -609,12 +609,12 @@ namespace com.obdevan.api.crypt
             // the first line's prefix is checked. The size line is written as 2048 whatever the
             // key's actual size.
             StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.append(GENERATR_ALG);
+            stringBuilder.append(GENERATE_ALG);
             stringBuilder.append("RSA");
             stringBuilder.append(RSA.NEW_LINE_STR);
             stringBuilder.append("key size: ");
             stringBuilder.append(2048);
-            return ((Object)stringBuilder).ToString();
+            return stringBuilder.ToString();
         }
 
         /// <summary>
@@ -632,12 +632,12 @@ namespace com.obdevan.api.crypt
             // NEW_LINE_BYTES. For example, 150 Base64 bytes give lines of 65, 65 and 20. An empty
             // array writes nothing.
             int index = 0;
-            int num;
-            for (; index < base64Bytes.Length; index += num)
+            int lineLength;
+            for (; index < base64Bytes.Length; index += lineLength)
             {
-                int val2 = base64Bytes.Length - index;
-                num = Math.Min(RSA.LINE_SIZE, val2);
-                @out.write(base64Bytes, index, num);
+                int remaining = base64Bytes.Length - index;
+                lineLength = Math.Min(RSA.LINE_SIZE, remaining);
+                @out.write(base64Bytes, index, lineLength);
                 @out.write(RSA.NEW_LINE_BYTES);
             }
         }
@@ -680,7 +680,7 @@ namespace com.obdevan.api.crypt
         {
             // A null password stores the private key unencrypted.
             string password = null;
-            RSA.generateRsa(priKeyOutputStream, pubKeyOutputStream, (string)password);
+            RSA.generateRsa(priKeyOutputStream, pubKeyOutputStream, password);
         }
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace com.obdevan.api.crypt
         {
             // A null password leaves the private key unencrypted.
             string password = null;
-            RSA.genRsaWithoutNewline(keysize, priKeyOutputStream, pubKeyOutputStream, (string)password);
+            RSA.genRsaWithoutNewline(keysize, priKeyOutputStream, pubKeyOutputStream, password);
         }
 
         /// <summary>
@@ -719,7 +719,7 @@ namespace com.obdevan.api.crypt
         {
             // The file stream is opened here and closed by readKeyText. Unlike the InputStream
             // overload, this returns trimmed Base64 text rather than decoded bytes.
-            return RSA.loadApiKeyFromStream((InputStream)new FileInputStream(filePath), RSA.KeyType.publicKeyType);
+            return RSA.loadApiKeyFromStream(new FileInputStream(filePath), RSA.KeyType.publicKeyType);
         }
 
         /// <summary>
@@ -793,7 +793,7 @@ namespace com.obdevan.api.crypt
         {
             // A null password leaves the private key unencrypted.
             string password = null;
-            RSA.saveKeys(priKeyOutputStream, pubKeyOutputStream, kp, (string)password);
+            RSA.saveKeys(priKeyOutputStream, pubKeyOutputStream, kp, password);
         }
 
         [LineNumberTable(new byte[] { 159, 101, 98, 144, 144, 144, 144, 144})]
