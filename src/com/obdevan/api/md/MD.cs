@@ -41,8 +41,8 @@ namespace com.obdevan.api.md
 
             // The name must be a fully qualified Java class name. The class needs a public
             // no-argument constructor and must be a ObdevanRequest, or the cast fails.
-            java.lang.Class memberClass = java.lang.Class.forName(requestClassName, GetCallerID());
-            ObdevanRequest request = (ObdevanRequest)memberClass.newInstance(GetCallerID());
+            java.lang.Class requestClass = java.lang.Class.forName(requestClassName, GetCallerID());
+            ObdevanRequest request = (ObdevanRequest)requestClass.newInstance(GetCallerID());
             // The field tables are appended to this same buffer, after the fixed common-parameter
             // table.
             sb = genSectionsofFields(sb, request.getBizContentClass());
@@ -54,24 +54,24 @@ namespace com.obdevan.api.md
         /// Returns an empty string for any other type, so that field gets no row. Matching is
         /// exact, so a primitive int field is not treated as Integer.
         /// </summary>
-        public static string genOneLineofField(string FieldName, java.lang.Class FieldType)
+        public static string genOneLineofField(string fieldName, java.lang.Class fieldType)
         {
             java.lang.StringBuffer sb = new java.lang.StringBuffer();
-            if (FieldType.equals(ClassLiteral<java.lang.String>.Value))
+            if (fieldType.equals(ClassLiteral<java.lang.String>.Value))
             {
-                sb.append("\n| " + FieldName + " | str | | | | |");
+                sb.append("\n| " + fieldName + " | str | | | | |");
             }
             else
             {
-                if (FieldType.equals(ClassLiteral<java.lang.Integer>.Value))
+                if (fieldType.equals(ClassLiteral<java.lang.Integer>.Value))
                 {
-                    sb.append("\n| " + FieldName + " | int | | | | |");
+                    sb.append("\n| " + fieldName + " | int | | | | |");
                 }
                 else
                 {
-                    if (FieldType.isMemberClass())
+                    if (fieldType.isMemberClass())
                     {
-                        sb.append("\n| " + FieldName + " | obj | | - | | - |");
+                        sb.append("\n| " + fieldName + " | obj | | - | | - |");
                     }
                 }
             }
@@ -81,9 +81,9 @@ namespace com.obdevan.api.md
         public static java.lang.StringBuffer genSectionsofFields(java.lang.StringBuffer requestFields, java.lang.Class memberClass)
         {
             // Rows follow the order that getDeclaredFields returns.
-            java.lang.reflect.Field[] requestFieldTypes = memberClass.getDeclaredFields(GetCallerID());
-            int needSection = 0;
-            java.util.ArrayList Sections = new java.util.ArrayList();
+            java.lang.reflect.Field[] fields = memberClass.getDeclaredFields(GetCallerID());
+            bool needSection = false;
+            java.util.ArrayList sections = new java.util.ArrayList();
 
             requestFields.append("\n");
             requestFields.append("\n###### xx xxxxx参数");
@@ -92,30 +92,30 @@ namespace com.obdevan.api.md
             requestFields.append(
                 "\n| -------------------- | ---- | -------- | -------- | ------------------------------------------------------------------------------- | ------------------------   |");
 
-            foreach (java.lang.reflect.Field requestFieldType in requestFieldTypes)
+            foreach (java.lang.reflect.Field field in fields)
             {
                 // A field without JSONField, such as a constant, is not part of the content and
                 // gets neither a row nor a section. Otherwise the JSONField name becomes the label.
-                JSONField jsonField = (JSONField)requestFieldType.getAnnotation(ClassLiteral<JSONField>.Value);
+                JSONField jsonField = (JSONField)field.getAnnotation(ClassLiteral<JSONField>.Value);
                 if (jsonField == null)
                 {
                     continue;
                 }
-                requestFields.append(genOneLineofField(jsonField.name(), requestFieldType.getType()));
+                requestFields.append(genOneLineofField(jsonField.name(), field.getType()));
                 // Only nested member classes get their own section. Other object types get neither
                 // a row nor a section.
-                if (requestFieldType.getType().isMemberClass())
+                if (field.getType().isMemberClass())
                 {
-                    needSection = 1;
-                    Sections.add(requestFieldType.getType());
+                    needSection = true;
+                    sections.add(field.getType());
                 }
             }
 
-            if (!(needSection == 0))
+            if (needSection)
             {
                 // Nested sections come after the parent's whole table and are written depth-first.
                 // A member class that leads back to itself would keep recursing.
-                java.util.Iterator iterator = Sections.iterator();
+                java.util.Iterator iterator = sections.iterator();
                 while (iterator.hasNext())
                 {
                     java.lang.Class fieldClass = (java.lang.Class)iterator.next();
