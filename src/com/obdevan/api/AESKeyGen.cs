@@ -9,12 +9,12 @@ namespace com.obdevan.api
         {
         }
 
-        public static void saveKey(string fileName, string text)
+        public static void saveKey(string fileName, string keyText)
         {
             java.io.FileOutputStream @out = new java.io.FileOutputStream(fileName);
             try
             {
-                @out.write(java.lang.String.instancehelper_getBytes(text, "UTF-8"));
+                @out.write(java.lang.String.instancehelper_getBytes(keyText, "UTF-8"));
             }
             finally
             {

@@ -11,7 +11,7 @@ namespace com.obdevan.api
 
 		private const string PRIVATE_KEY = "yourname.pri";
 
-		private const string WARNNING = "failed to generate key.";
+		private const string WARNING = "failed to generate key.";
 
 		public KeyGen() {}
 
@@ -36,17 +36,17 @@ namespace com.obdevan.api
 			}
 			catch (java.lang.Exception ex)
 			{
-				throw new java.lang.Exception(WARNNING, ex);
+				throw new java.lang.Exception(WARNING, ex);
 			}
 			finally
 			{
 				if (privateKeyOut != null)
 				{
-					((OutputStream)privateKeyOut).close();
+					privateKeyOut.close();
 				}
 				if (publicKeyOut != null)
 				{
-					((OutputStream)publicKeyOut).close();
+					publicKeyOut.close();
 				}
 			}
 		}

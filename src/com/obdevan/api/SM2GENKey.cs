@@ -15,9 +15,9 @@ namespace com.obdevan.api
 		{
 			try
 			{
-				HashMap hashMap = ClearKeyFunction.generateSM2KeyPair();
-				string privateKey = (string)hashMap.get("privateKey");
-				string publicKey = (string)hashMap.get("publicKey");
+				HashMap keyPair = ClearKeyFunction.generateSM2KeyPair();
+				string privateKey = (string)keyPair.get("privateKey");
+				string publicKey = (string)keyPair.get("publicKey");
 				AESKeyGen.saveKey(PUBLIC_KEY, publicKey);
 				AESKeyGen.saveKey(PRIVATE_KEY, privateKey);
 			}

@@ -11,13 +11,13 @@ namespace com.obdevan.api
 		public static string readFromFile()
 		{
 			BufferedReader bufferedReader = new BufferedReader(new InputStreamReader(new FileInputStream("D://caa.txt"), "GBK"));
-			string text = "";
+			string content = "";
 			string line = null;
 			try
 			{
 				while ((line = bufferedReader.readLine()) != null)
 				{
-					text = new java.lang.StringBuilder().append(text).append(line).toString();
+					content = new java.lang.StringBuilder().append(content).append(line).toString();
 				}
 			}
 			catch (FileNotFoundException ex)
@@ -32,7 +32,7 @@ namespace com.obdevan.api
 			{
 				bufferedReader.close();
 			}
-			return java.lang.String.instancehelper_trim(text);
+			return java.lang.String.instancehelper_trim(content);
 		}
 
 		public TestSign() {}
@@ -51,14 +51,13 @@ namespace com.obdevan.api
 			}
 			string url = new java.lang.StringBuilder().append("http://").append(host).append(":8081/opensign").toString();
 			string data = readFromFile();
-			HashMap hashMap = new HashMap();
-			hashMap.put("data", data);
-			hashMap.put("signType", "RSA");
-			hashMap.put("charset", "GBK");
-			HashMap hashMap2 = new HashMap();
-			hashMap2.put("Content-Type", "application/text;charset=GBK");
-			string response = "";
-			response = WebUtils.doPost(url, hashMap, hashMap2, "GBK");
+			HashMap @params = new HashMap();
+			@params.put("data", data);
+			@params.put("signType", "RSA");
+			@params.put("charset", "GBK");
+			HashMap headers = new HashMap();
+			headers.put("Content-Type", "application/text;charset=GBK");
+			string response = WebUtils.doPost(url, @params, headers, "GBK");
 			global::java.lang.System.@out.println(response);
 		}
 	}

@@ -11,8 +11,8 @@ namespace com.obdevan.api
 		public virtual string buildPostForm(ObdevanRequest request, string msgId, string appAuthToken)
 		{
 			ObdevanHashMap obdevanHashMap = prepareParams(request, msgId, appAuthToken);
-			ObdevanHashMap obdevanHashMap2 = buildUrlQueryParams(obdevanHashMap);
-			string urlStr = WebUtils.buildGetUrl(request.getServiceUrl(), obdevanHashMap2, charset);
+			ObdevanHashMap queryParams = buildUrlQueryParams(obdevanHashMap);
+			string urlStr = WebUtils.buildGetUrl(request.getServiceUrl(), queryParams, charset);
 			return WebUtils.buildForm(urlStr, buildBodyParams(obdevanHashMap));
 		}
 

@@ -25,17 +25,15 @@ namespace com.obdevan.api.utils
         [Throws(new string[] { "com.obdevan.api.ObdevanApiException" })]
         public static string decryptContent(string content, string encryptType, string encryptKey, string charset)
         {
-            bool flag = AES_ALG.Equals(encryptType);
             string result;
-            if (flag)
+            if (AES_ALG.Equals(encryptType))
             {
                 // AES errors propagate as thrown by the AES helper and are not wrapped here.
                 result = AES.aesDecrypt(content, encryptKey, charset);
             }
             else
             {
-                bool flag2 = "SM4".Equals(encryptType);
-                if (flag2)
+                if (SM4.Equals(encryptType))
                 {
                     try
                     {
@@ -43,11 +41,11 @@ namespace com.obdevan.api.utils
                         // of the wrong form fails here and is reported as a decrypt failure.
                         ClearKeyParameter clearKeyParameter = ClearKeyFunction.loadClear(encryptKey, encryptType);
                         Cipher cipher = Cipher.getInstance(encryptType, "CBC", "PKCS5PADDING");
-                        byte[] b = Base64.decode(content);
-                        byte[] b2 = cipher.decipher(clearKeyParameter, b);
+                        byte[] encrypted = Base64.decode(content);
+                        byte[] decrypted = cipher.decipher(clearKeyParameter, encrypted);
                         // The charset must match the one used for encryption, or the text will not
                         // decode correctly.
-                        result = java.lang.String.newhelper(b2, charset);
+                        result = java.lang.String.newhelper(decrypted, charset);
                     }
                     catch (System.Exception ex)
                     {
@@ -80,16 +78,14 @@ namespace com.obdevan.api.utils
 		})]
         public static string encryptContent(string content, string encryptType, string encryptKey, string charset)
         {
-            bool flag = AES_ALG.Equals(encryptType);
             string result;
-            if (flag)
+            if (AES_ALG.Equals(encryptType))
             {
                 result = AES.aesEncrypt(content, encryptKey, charset);
             }
             else
             {
-                bool flag2 = "SM4".Equals(encryptType);
-                if (flag2)
+                if (SM4.Equals(encryptType))
                 {
                     try
                     {
@@ -98,10 +94,10 @@ namespace com.obdevan.api.utils
                         // failure.
                         byte[] bytes = java.lang.String.instancehelper_getBytes(content, charset);
                         Cipher cipher = Cipher.getInstance(encryptType, "CBC", "PKCS5PADDING");
-                        byte[] b = cipher.encipher(clearKeyParameter, bytes);
+                        byte[] encrypted = cipher.encipher(clearKeyParameter, bytes);
                         // Base64 keeps the ciphertext safe to embed in text messages.
                         // decryptContent decodes it before deciphering.
-                        result = Base64.toBase64String(b);
+                        result = Base64.toBase64String(encrypted);
                     }
                     catch (System.Exception ex)
                     {
