@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class CryptoJobsTests
+    public class CryptoTests
     {
         [Fact]
         public void SM2GENKeyWritesAFreshPairWhosePublicKeyIsThePrivateKeysPoint()

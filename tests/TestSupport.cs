@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-// The jobs write files in the working folder and read the console, so tests run one at a time.
+// The programs write files in the working folder and read the console, so tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests

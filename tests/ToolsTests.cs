@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class BuildJobsTests
+    public class ToolsTests
     {
         private static int KeyBits(string publicKeyBase64)
         {

@@ -15,7 +15,7 @@ namespace StandIns
 {
     internal static class ApiEndpoint
     {
-        internal static void Handle(GatewayServer gateway, ServletRequest request, HttpListenerContext ctx)
+        internal static void Handle(GatewayServer gateway, ListenerServletRequest request, HttpListenerContext ctx)
         {
             ObdevanHashMap @params = HttpRequestParamsUtils.parseParams(request);
             string signStr = HttpRequestParamsUtils.getRequestStrToSign(HttpRequestParamsUtils.parseReqPath(request), @params);

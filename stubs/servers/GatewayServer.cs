@@ -30,7 +30,7 @@ namespace StandIns
 
         private void Handle(HttpListenerContext ctx)
         {
-            var request = new ServletRequest(ctx.Request);
+            var request = new ListenerServletRequest(ctx.Request);
             if (request.getHeader("APIGW-TOKEN") != null)
             {
                 InvokerEndpoint.Handle(this, request, ctx);

@@ -20,7 +20,7 @@ namespace StandIns
     {
         internal const long MaxTimeStep = 60000;
 
-        internal static void Handle(GatewayServer gateway, ServletRequest request, HttpListenerContext ctx)
+        internal static void Handle(GatewayServer gateway, ListenerServletRequest request, HttpListenerContext ctx)
         {
             string problem = CheckToken(gateway, request.getHeader("APIGW-TOKEN"), request.getHeader("APIGW-APPID"));
             if (problem != null)

@@ -19,7 +19,7 @@ namespace StandIns
 
         private static void Handle(HttpListenerContext ctx, byte[] privateKey)
         {
-            var request = new ServletRequest(ctx.Request);
+            var request = new ListenerServletRequest(ctx.Request);
             if (request.getMethod() != "POST" || request.getServletPath() != "/opensign")
             {
                 StandInServer.Reply(ctx, 404, "text/plain; charset=UTF-8", "no such service: " + request.getMethod() + " " + request.getServletPath());

@@ -89,12 +89,12 @@ namespace StandIns
 
     /// <summary>The servlet container's request over an HttpListener request; the body is read once
     /// and kept, so it can be read again.</summary>
-    public sealed class ServletRequest : HttpServletRequest
+    public sealed class ListenerServletRequest : HttpServletRequest
     {
         private readonly HttpListenerRequest request;
         private readonly byte[] body;
 
-        public ServletRequest(HttpListenerRequest request)
+        public ListenerServletRequest(HttpListenerRequest request)
         {
             this.request = request;
             var buffer = new MemoryStream();

@@ -59,14 +59,14 @@ namespace ikvm.@internal
     public abstract class AnnotationAttributeBase : Attribute
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        private readonly java.lang.Class annotationType;
+        private readonly java.lang.Class type;
 
         protected AnnotationAttributeBase(java.lang.Class annotationType)
         {
-            this.annotationType = annotationType;
+            this.type = annotationType;
         }
 
-        public java.lang.Class annotationType_() => annotationType;
+        public java.lang.Class annotationType() => type;
 
         /// <summary>IKVM's form: tag, type descriptor, then name and value pairs.</summary>
         protected void setDefinition(object[] definition)

@@ -49,12 +49,12 @@ namespace java.util
         }
     }
 
-    internal sealed class ListIterator : java.lang.Object, Iterator
+    internal sealed class ArrayListIterator : java.lang.Object, Iterator
     {
         private readonly IList<object> items;
         private int index;
 
-        internal ListIterator(IList<object> items) { this.items = items; }
+        internal ArrayListIterator(IList<object> items) { this.items = items; }
 
         public bool hasNext() => index < items.Count;
 
@@ -94,7 +94,7 @@ namespace java.util
             }
             return items[index];
         }
-        public Iterator iterator() => new ListIterator(items);
+        public Iterator iterator() => new ArrayListIterator(items);
         public override string toString() => "[" + string.Join(", ", items.Select(java.lang.String.valueOf)) + "]";
     }
 
