@@ -42,7 +42,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("ordinal", (object) value);
+        base.setValue("ordinal", value);
       }
     }
 
@@ -65,7 +65,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("name", (object) value);
+        base.setValue("name", value);
       }
     }
 
@@ -86,7 +86,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("format", (object) value);
+        base.setValue("format", value);
       }
     }
 
@@ -107,7 +107,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("serialize", (object) value);
+        base.setValue("serialize", value);
       }
     }
 
@@ -128,7 +128,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("deserialize", (object) value);
+        base.setValue("deserialize", value);
       }
     }
 
@@ -152,7 +152,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("serialzeFeatures", (object) value);
+        base.setValue("serialzeFeatures", value);
       }
     }
 
@@ -173,7 +173,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("parseFeatures", (object) value);
+        base.setValue("parseFeatures", value);
       }
     }
 
@@ -194,7 +194,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("label", (object) value);
+        base.setValue("label", value);
       }
     }
 
@@ -215,7 +215,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("jsonDirect", (object) value);
+        base.setValue("jsonDirect", value);
       }
     }
 
@@ -238,7 +238,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("serializeUsing", (object) value);
+        base.setValue("serializeUsing", value);
       }
     }
 
@@ -259,7 +259,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("deserializeUsing", (object) value);
+        base.setValue("deserializeUsing", value);
       }
     }
 
@@ -280,7 +280,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("alternateNames", (object) value);
+        base.setValue("alternateNames", value);
       }
     }
 
@@ -301,7 +301,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("unwrapped", (object) value);
+        base.setValue("unwrapped", value);
       }
     }
 
@@ -322,7 +322,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
       [global::IKVM.Attributes.HideFromJava]
       set
       {
-        base.setValue("defaultValue", (object) value);
+        base.setValue("defaultValue", value);
       }
     }
 
@@ -336,7 +336,7 @@ namespace com.obdevan.api.@internal.util.fastjson.annotation
 
     // Binds this attribute to the JSONField annotation type so the base class knows which element
     // names and defaults apply.
-    public JSONFieldAttribute() : base((global::java.lang.Class) runtime::ClassLiteral<global::com.obdevan.api.@internal.util.fastjson.annotation.JSONField>.Value)
+    public JSONFieldAttribute() : base(runtime::ClassLiteral<global::com.obdevan.api.@internal.util.fastjson.annotation.JSONField>.Value)
     {
     }
   }

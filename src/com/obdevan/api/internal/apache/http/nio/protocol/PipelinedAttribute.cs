@@ -25,7 +25,7 @@ namespace com.obdevan.api.@internal.apache.http.nio.protocol
     }
 
     // Links this attribute to the Pipelined annotation type.
-    public PipelinedAttribute() : base((global::java.lang.Class) runtime::ClassLiteral<global::com.obdevan.api.@internal.apache.http.nio.protocol.Pipelined>.Value)
+    public PipelinedAttribute() : base(runtime::ClassLiteral<global::com.obdevan.api.@internal.apache.http.nio.protocol.Pipelined>.Value)
     {
     }
   }
